@@ -91,6 +91,7 @@ namespace WindowsApplication1
 			this.Cancel_Button.TabIndex = 1;
 			this.Cancel_Button.Text = "Cancel";
 			this.OK_Button.Anchor = System.Windows.Forms.AnchorStyles.None;
+			this.OK_Button.DialogResult = System.Windows.Forms.DialogResult.OK;
 			System.Windows.Forms.Button _OK_Button1 = this.OK_Button;
 			System.Drawing.Point _Point2 = new System.Drawing.Point(263, 260);
 			_OK_Button1.Location = _Point2;

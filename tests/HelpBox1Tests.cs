@@ -35,4 +35,13 @@ public class HelpBox1Tests
 			Assert.Equal(DialogResult.Cancel, ShowAndClick(box, box.Cancel_Button));
 		}
 	}
+
+	[Fact]
+	public void OkClosesTheDialogWithOk()
+	{
+		using (HelpBox1 box = new HelpBox1())
+		{
+			Assert.Equal(DialogResult.OK, ShowAndClick(box, box.OK_Button));
+		}
+	}
 }
