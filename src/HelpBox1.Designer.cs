@@ -199,7 +199,7 @@ namespace WindowsApplication1
 			this.RichTextBox4.Text = "This section indicates the COM Port that your computer will comunicate with the " +
 				"robot. This information can be found in windows device manager";
 			this.Label5.AutoSize = true;
-			this.Label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+			this.Label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			System.Windows.Forms.Label _Label51 = this.Label5;
 			System.Drawing.Point _Point12 = new System.Drawing.Point(396, 18);
 			_Label51.Location = _Point12;
