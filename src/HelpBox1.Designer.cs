@@ -270,12 +270,10 @@ namespace WindowsApplication1
 			this.Label11.TabIndex = 15;
 			this.Label11.Text = "RB 1.32";
 			this.AcceptButton = this.OK_Button;
-			System.Drawing.SizeF _Single1 = new System.Drawing.SizeF(6f, 13f);
-			this.AutoScaleDimensions = _Single1;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.CancelButton = this.Cancel_Button;
-			System.Drawing.Size _Size19 = new System.Drawing.Size(509, 301);
-			this.ClientSize = _Size19;
+			this.ClientSize = new System.Drawing.Size(509, 301);
 			this.Controls.Add(this.Cancel_Button);
 			this.Controls.Add(this.OK_Button);
 			this.Controls.Add(this.Label11);
